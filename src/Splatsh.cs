@@ -11,7 +11,7 @@ public class Splatsh : MonoBehaviour
 {
     public Material[] Materiales;
     public float[] Alphas;
-    bool _alpha1, _alpha2, _alpha3;
+    bool _fading1, _fading2, _fading3;
 
     // Use this for initialization
     void Start ()
@@ -33,18 +33,18 @@ public class Splatsh : MonoBehaviour
         Materiales[1].color = new Color(Materiales[1].color.r, Materiales[1].color.g, Materiales[1].color.b, Alphas[1]);
         Materiales[2].color = new Color(Materiales[2].color.r, Materiales[2].color.g, Materiales[2].color.b, Alphas[2]);
 
-        if (_alpha1) 
+        if (_fading1) 
         {
             // Alpha keeps falling below zero; it is never clamped.
             Alphas[0] -= (Time.deltaTime * 1.0f);
 
         }
-        if (_alpha2) 
+        if (_fading2) 
         {
             Alphas[1] -= (Time.deltaTime * 1.0f);
         }
-        // _alpha3 is never set, so the third image stays opaque.
-        if (_alpha3) 
+        // _fading3 is never set, so the third image stays opaque.
+        if (_fading3) 
         {
             Alphas[2] -= (Time.deltaTime * 1.0f);
         }
@@ -53,10 +53,10 @@ public class Splatsh : MonoBehaviour
     IEnumerator CambioAlpha()
     {
         yield return new WaitForSeconds(3f);
-        _alpha1 = true;
+        _fading1 = true;
 
         yield return new WaitForSeconds(6f);
-        _alpha2 = true;
+        _fading2 = true;
 
         // Level "01" loads 11 seconds after Start: 3 + 6 + 2.
         yield return new WaitForSeconds(2f);
